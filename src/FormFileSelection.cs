@@ -289,7 +289,14 @@ namespace BelroRen.FileTouch
             }
             if (dirInfo != null && dirInfo.Exists)
             {
-                files = dirInfo.GetFiles("*.*");
+                // An unreadable folder, like a missing one, leaves the list empty.
+                try
+                {
+                    files = dirInfo.GetFiles("*.*");
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 if (files != null)
                 {
                     foreach (FileInfo file in files)
@@ -324,8 +331,10 @@ namespace BelroRen.FileTouch
             {
                 string folder = txtFolder.Text;
                 if (folder == null) return null;
-                // Paths are built by plain concatenation, so the folder must end in a backslash;
-                // typed text is used as is. "C:\Data\" + "a.txt" gives "C:\Data\a.txt".
+                // Paths are built by plain concatenation, so a separator is added to typed text
+                // that lacks one. "C:\Data" + "a.txt" gives "C:\Data\a.txt".
+                if (folder != "" && !folder.EndsWith("\\") && !folder.EndsWith("/"))
+                    folder += Path.DirectorySeparatorChar;
                 if (tabFiles.SelectedTab.Name == "tabSpecificFiles")
                 {
                     // With nothing selected this returns an empty array, not null.

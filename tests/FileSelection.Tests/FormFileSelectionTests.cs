@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using BelroRen.FileTouch;
 using Xunit;
@@ -49,6 +50,14 @@ namespace FileSelection.Tests
                 .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.None, 0, 1, 1, 0) });
         }
 
+        [DllImport("libc")]
+        private static extern int chmod(string path, uint mode);
+
+        // Linux: sets the user that this thread's file access is checked for, so a folder
+        // can be made unreadable even when the tests run as root.
+        [DllImport("libc")]
+        private static extern int setfsuid(int fsuid);
+
         private void ChooseWildcard(string option)
         {
             Find<TabControl>("tabFiles").SelectedTab = Find<TabPage>("tabWildcards");
@@ -63,12 +72,27 @@ namespace FileSelection.Tests
         }
 
         [Fact]
-        public void FolderFillsTheSortedFileListAndAMissingFolderEmptiesIt()
+        public void FolderFillsTheSortedFileListAndAMissingOrUnreadableFolderEmptiesIt()
         {
             _form.Folder = _folder;
             Assert.Equal(new object[] { "a.log", "b.txt", "c.dat" }, Find<ListBox>("lstFilesInFolder").Items.Cast<object>());
 
             Find<TextBox>("txtFolder").Text = _folder + "missing" + Path.DirectorySeparatorChar;
+            Assert.Empty(Find<ListBox>("lstFilesInFolder").Items.Cast<object>());
+
+            string locked = _folder + "locked";
+            Directory.CreateDirectory(locked);
+            File.WriteAllText(Path.Combine(locked, "d.txt"), "");
+            chmod(locked, Convert.ToUInt32("700", 8));
+            setfsuid(65534);
+            try
+            {
+                _form.Folder = locked;
+            }
+            finally
+            {
+                setfsuid(0);
+            }
             Assert.Empty(Find<ListBox>("lstFilesInFolder").Items.Cast<object>());
         }
 
@@ -84,6 +108,11 @@ namespace FileSelection.Tests
             Find<Button>("btnAddFile").PerformClick();
             Assert.False(_form.Cancelled);
             Assert.Equal(new[] { _folder + "a.log", _folder + "c.dat" }, _form.FilesSelected);
+
+            // A folder typed without a trailing separator still gives full paths.
+            _form.Folder = _folder.TrimEnd(Path.DirectorySeparatorChar);
+            list.SetSelected(1, true);
+            Assert.Equal(new[] { _folder + "b.txt" }, _form.FilesSelected);
         }
 
         [Fact]

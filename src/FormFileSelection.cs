@@ -148,40 +148,40 @@ namespace BelroRen.FileTouch
         {
             // picHelp belongs to the form, so positions are in form coordinates. Example: left =
             // 56 + 388 - 17 - 2 = 425, top = 40 + (20 - 17) / 2 = 41 with integer division.
-            SetHelpButtongLocationAndText(txtFolder.Left + txtFolder.Width - picHelp.Width - 2,
+            SetHelpButtonLocationAndText(txtFolder.Left + txtFolder.Width - picHelp.Width - 2,
                 txtFolder.Top + (txtFolder.Height - picHelp.Height) / 2,
                 "Folder in which target file(s) exist for which you want to change datetimes.");
         }
 
         private void btnFolder_MouseMove(object sender, MouseEventArgs e)
         {
-            SetHelpButtongLocationAndText(btnFolder.Left - picHelp.Width,
+            SetHelpButtonLocationAndText(btnFolder.Left - picHelp.Width,
                 btnFolder.Top + (btnFolder.Height - picHelp.Height) / 2,
                 "Click here to popup the folder selection dialog window.");
         }
 
         private void btnAddFile_MouseMove(object sender, MouseEventArgs e)
         {
-            SetHelpButtongLocationAndText(btnAddFile.Left + btnAddFile.Width - picHelp.Width - 2,
+            SetHelpButtonLocationAndText(btnAddFile.Left + btnAddFile.Width - picHelp.Width - 2,
                 btnAddFile.Top + (btnAddFile.Height - picHelp.Height) / 2,
                 "Click to close this window saving the selections you made.");
         }
 
         private void btnCancelFile_MouseMove(object sender, MouseEventArgs e)
         {
-            SetHelpButtongLocationAndText(btnCancelFile.Left + btnCancelFile.Width - picHelp.Width - 2,
+            SetHelpButtonLocationAndText(btnCancelFile.Left + btnCancelFile.Width - picHelp.Width - 2,
                 btnCancelFile.Top + (btnCancelFile.Height - picHelp.Height) / 2,
                 "Click to cancel and close this window without saving the selections you made.");
         }
 
         private void tabSpecificFiles_MouseMove(object sender, MouseEventArgs e)
         {
-            SetHelpButtongLocationAndText(tabFiles.Left + 72, tabFiles.Top + 2, _MessageSpecificFileSelect);
+            SetHelpButtonLocationAndText(tabFiles.Left + 72, tabFiles.Top + 2, _MessageSpecificFileSelect);
         }
 
         private void tabWildcards_MouseMove(object sender, MouseEventArgs e)
         {
-            SetHelpButtongLocationAndText(tabFiles.Left + 204, tabFiles.Top + 2, _MessageWildcardFileSelect);
+            SetHelpButtonLocationAndText(tabFiles.Left + 204, tabFiles.Top + 2, _MessageWildcardFileSelect);
         }
 
         private void lstFilesInFolder_MouseMove(object sender, MouseEventArgs e)
@@ -204,7 +204,7 @@ namespace BelroRen.FileTouch
         {
             // Controls on the wildcard page have page-relative positions, so the tab control and
             // page offsets are added to reach form coordinates.
-            SetHelpButtongLocationAndText(tabFiles.Left + tabWildcards.Left + rbtnAllFiles.Left - picHelp.Width,
+            SetHelpButtonLocationAndText(tabFiles.Left + tabWildcards.Left + rbtnAllFiles.Left - picHelp.Width,
                 tabFiles.Top + tabWildcards.Top + rbtnAllFiles.Top + (rbtnAllFiles.Height - picHelp.Height) / 2,
                 "Select all files from the folder above.");
         }
@@ -216,14 +216,14 @@ namespace BelroRen.FileTouch
 
         private void cmbCommonExt_MouseMove(object sender, MouseEventArgs e)
         {
-            SetHelpButtongLocationAndText(tabFiles.Left + tabWildcards.Left + rbtnCommonExt.Left - picHelp.Width,
+            SetHelpButtonLocationAndText(tabFiles.Left + tabWildcards.Left + rbtnCommonExt.Left - picHelp.Width,
                 tabFiles.Top + tabWildcards.Top + rbtnCommonExt.Top + (rbtnCommonExt.Height - picHelp.Height) / 2,
                 "Select all files matching this filespec from the folder above.");
         }
 
         private void rbtnCustomFilter_MouseMove(object sender, MouseEventArgs e)
         {
-            SetHelpButtongLocationAndText(tabFiles.Left + tabWildcards.Left + rbtnCustomFilter.Left - picHelp.Width,
+            SetHelpButtonLocationAndText(tabFiles.Left + tabWildcards.Left + rbtnCustomFilter.Left - picHelp.Width,
                 tabFiles.Top + tabWildcards.Top + rbtnCustomFilter.Top + (rbtnCustomFilter.Height - picHelp.Height) / 2,
                 "Enter a custom filespec using wildcards to filter files from the folder above.\n\r" +
                 "\n\r" +
@@ -305,7 +305,7 @@ namespace BelroRen.FileTouch
             }
         }
 
-        private void SetHelpButtongLocationAndText(int LeftPos, int TopPos, string HelpText)
+        private void SetHelpButtonLocationAndText(int LeftPos, int TopPos, string HelpText)
         {
             picHelp.Left = LeftPos;
             picHelp.Top = TopPos;

@@ -35,7 +35,7 @@ namespace BelroRen.FileTouch
             dialog.RootFolder = Environment.SpecialFolder.Desktop;
             dialog.SelectedPath = txtFolder.Text;
             dialog.ShowDialog();
-            string path = dialog.SelectedPath.ToString();
+            string path = dialog.SelectedPath;
             // Substring below needs at least one character; an empty path leaves the folder box as
             // it was.
             if (path == string.Empty) return;
@@ -342,7 +342,7 @@ namespace BelroRen.FileTouch
                     int i = 0;
                     foreach (string file in lstFilesInFolder.SelectedItems)
                     {
-                        files[i] = folder + file.ToString();
+                        files[i] = folder + file;
                         i++;
                     }
                     return files;

@@ -88,9 +88,9 @@ namespace BelroRen.FileTouch
             int width = Properties.Settings.Default.FileSelectionFormWidth;
             // Saved sizes may be zero or small on first use, so they are raised to the designer's
             // MinimumSize of 503 x 391.
-            if (width < 503) width = 503;
+            if (width < this.MinimumSize.Width) width = this.MinimumSize.Width;
             int height = Properties.Settings.Default.FileSelectionFormHeight;
-            if (height < 391) height = 391;
+            if (height < this.MinimumSize.Height) height = this.MinimumSize.Height;
             this.Width = width;
             this.Height = height;
             // ResizeEnd fires only after the user drags the frame, so it is called here to lay out

@@ -250,7 +250,7 @@ namespace BelroRen.FileTouch
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "File & Folder Browser";
             this.TopMost = true;
-            this.Load += new System.EventHandler(this.FileSelection_Load);
+            this.Load += new System.EventHandler(this.FormFileSelection_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormFileSelection_FormClosing);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.FormFileSelection_MouseMove);
             this.ResizeEnd += new System.EventHandler(this.FormFileSelection_ResizeEnd);

@@ -59,7 +59,7 @@ namespace BelroRen.FileTouch
             FillListOfFiles(txtFolder.Text);
         }
 
-        private void FileSelection_Load(object sender, EventArgs e)
+        private void FormFileSelection_Load(object sender, EventArgs e)
         {
             this.Text = UtilitiesApplication.AssemblyWindowCaption;
             // Checking this raises CheckedChanged, which disables the extension list and the
